@@ -56,21 +56,29 @@ public class click2 : MonoBehaviour {
 				scoreboss1.text = scorebossint1++ + "";
 				// Checked on every tap past the threshold, so these doors are set again each time,
 				// not just once.
-				if (scorebossint1 > 60)
-				{
-					door3.SetActive(true);
-					door.SetActive(true);
-					door2.SetActive(false);
-					door7.SetActive(false);
-					door8.SetActive(false);
-				}
-				if (scorebossint1 > 150)
-				{
-					door4.SetActive (true);
-					door5.SetActive (true);
-					door6.SetActive (false);
-				}
+				Level1();
+				Level2();
 			}
+		}
+	}
+
+	void Level1 () {
+		if (scorebossint1 > 60)
+		{
+			door3.SetActive(true);
+			door.SetActive(true);
+			door2.SetActive(false);
+			door7.SetActive(false);
+			door8.SetActive(false);
+		}
+	}
+
+	void Level2 () {
+		if (scorebossint1 > 150)
+		{
+			door4.SetActive (true);
+			door5.SetActive (true);
+			door6.SetActive (false);
 		}
 	}
 }
