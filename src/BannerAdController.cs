@@ -39,6 +39,11 @@ public class BannerAdController : MonoBehaviour
         return new AdRequest.Builder().AddTestDevice("SIMULATOR").AddTestDevice(SystemInfo.deviceUniqueIdentifier).Build();
     }
 
+    public void OnDestroy()
+    {
+        this.bannerView?.Destroy();
+    }
+
     public void HandleAdLoaded(object sender, System.EventArgs args)
     {
         text.text += "HandleAdLoaded event received.";

@@ -3,10 +3,7 @@ using System;
 
 namespace GoogleMobileAds.Api
 {
-    public enum AdPosition
-    {
-        Bottom
-    }
+    public enum AdPosition { Bottom }
 
     public class AdSize
     {
@@ -48,8 +45,8 @@ namespace GoogleMobileAds.Api
                 OnAdFailedToLoad?.Invoke(this, new AdFailedToLoadEventArgs { Message = error });
         }
 
-        public void Show()
-        {
-        }
+        public void Show() { }
+
+        public void Destroy() { }
     }
 }
